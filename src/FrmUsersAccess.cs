@@ -1,0 +1,269 @@
+using System;
+using System.Data;
+using System.Text;
+using System.Linq;
+using System.Windows.Forms;
+
+
+namespace AccessApp
+{
+    public partial class FrmUsersAccess : Form
+    {
+        public ToolStripMenuItem[] TSMI;
+        public Int32 SystemID, UserID, FrmFlag;
+        
+        public FrmUsersAccess(Int32 flag)
+        {
+            InitializeComponent();
+            FrmFlag = flag;
+        }
+
+        private void FrmUsersAccess_Load(object sender, EventArgs e)
+        {
+            // TSMI must be set and hold at least one menu before the form loads, or setting
+            // SelectedIndex to 0 fails.
+            for (Int32 i = 0; TSMI.Length != i; i++)
+                LBMenu.Items.Add(TSMI[i].Text);
+            // Setting the index raises SelectedIndexChanged before AcsAccess is filled, so the
+            // first item list can show no checks; PositionChanged from the fill below rebuilds it.
+            LBMenu.SelectedIndex = 0;
+
+            acsUsersSystemListTableAdapter.Fill(dataSetAccess.AcsUsersSystemList, SystemID);
+            // Assumes the user list is not empty; with no rows Current is null and this throws.
+            DataSetAccess.AcsUsersSystemListRow ARow = (acsUsersSystemListBindingSource.Current as DataRowView).Row as DataSetAccess.AcsUsersSystemListRow;
+            acsAccessTableAdapter.Fill(dataSetAccess.AcsAccess, SystemID, ARow.UsersID);
+            LBMenu.Select();
+        }
+
+        private void LBMenu_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // FrmFlag other than 0 leaves the item list and checkboxes untouched; the form is then
+            // used only for CheckUserAccess.
+            if (FrmFlag == 0)
+            {
+                CLBItem.Items.Clear();
+                for (Int32 i = 0; TSMI[LBMenu.SelectedIndex].DropDownItems.Count != i; i++)
+                {
+                    CLBItem.Items.Add(TSMI[LBMenu.SelectedIndex].DropDownItems[i].Text);
+                    // An item counts as granted when an access row with its Name exists for this
+                    // user and system.
+                    if (acsAccessBindingSource.Find("ActionName", TSMI[LBMenu.SelectedIndex].DropDownItems[i].Name) != -1)
+                        CLBItem.SetItemChecked(i, true);
+                }
+                CBPayAcs.Visible = false;
+                CBRefDel.Visible = false;
+                CBInsuDr.Visible = false;
+                CBPhizyo.Visible = false;
+                CBInsuDel.Visible = false;
+                CBAutoAdd.Visible = false;
+                CBChangePay.Visible = false;
+            }
+        }
+
+        private void acsUsersSystemListBindingNavigatorSaveItem_Click(object sender, EventArgs e)
+        {
+            Validate();
+            // Walks the items of the menu selected now; items of other menus are left as stored,
+            // so each menu must be saved before switching.
+            for (Int32 i = 0; TSMI[LBMenu.SelectedIndex].DropDownItems.Count != i; i++)
+            {
+                if (CLBItem.GetItemChecked(i))
+                {
+                    Int32 AC = acsAccessBindingSource.Find("ActionName", TSMI[LBMenu.SelectedIndex].DropDownItems[i].Name);
+                    if (AC == -1)
+                    {
+                        DataSetAccess.AcsUsersSystemListRow ARow = (acsUsersSystemListBindingSource.Current as DataRowView).Row as DataSetAccess.AcsUsersSystemListRow;
+                        DataSetAccess.AcsAccessRow LRow = dataSetAccess.AcsAccess.NewAcsAccessRow();
+                        LRow.ActionName = TSMI[LBMenu.SelectedIndex].DropDownItems[i].Name;
+                        LRow.SystemRL = SystemID;
+                        LRow.UsersRL = ARow.UsersID;
+                        // Details are written only for item 1 of menu 1, and only while its
+                        // checkboxes are shown, i.e. after that item was selected in the list;
+                        // otherwise the new row gets no DetailControl.
+                        if ((CBPayAcs.Visible || CBRefDel.Visible || CBInsuDr.Visible || CBPhizyo.Visible || CBInsuDel.Visible || CBAutoAdd.Visible || CBChangePay.Visible) && i == 1 && LBMenu.SelectedIndex == 1)
+                        {
+                            UnicodeEncoding Str = new UnicodeEncoding();
+
+                            // Flag order must match the offsets read in
+                            // CLBItem_SelectedIndexChanged: pay, delete, insurance+doctor, physio,
+                            // insurance delete, auto add, change after pay.
+                            String Detail = CBPayAcs.Checked ? CBRefDel.Checked ? "1;1" : "1;0" : CBRefDel.Checked ? "0;1" : "0;0";
+                            Detail += CBInsuDr.Checked ? ";1" : ";0";
+                            Detail += CBPhizyo.Checked ? ";1" : ";0";
+                            Detail += CBInsuDel.Checked ? ";1" : ";0";
+                            Detail += CBAutoAdd.Checked ? ";1" : ";0";
+                            Detail += CBChangePay.Checked ? ";1" : ";0";
+                            LRow.DetailControl = Str.GetBytes(Detail);
+                        }
+                        dataSetAccess.AcsAccess.AddAcsAccessRow(LRow);
+                        LRow.EndEdit();
+                    }
+                    else
+                    {
+                        DataSetAccess.AcsAccessRow LRow = (acsAccessBindingSource[AC] as DataRowView).Row as DataSetAccess.AcsAccessRow;
+                        // An existing row's details are rewritten only when the extra checkboxes
+                        // are visible, so saving without selecting that item keeps the stored
+                        // flags.
+                        if (CBPayAcs.Visible && i == 1 && LBMenu.SelectedIndex == 1)
+                        {
+                            UnicodeEncoding Str = new UnicodeEncoding();
+                            String Detail = (CBPayAcs.Checked ? CBRefDel.Checked ? "1;1" : "1;0" : CBRefDel.Checked ? "0;1" : "0;0");
+                            Detail += CBInsuDr.Checked ? ";1" : ";0";
+                            Detail += CBPhizyo.Checked ? ";1" : ";0";
+                            Detail += CBInsuDel.Checked ? ";1" : ";0";
+                            Detail += CBAutoAdd.Checked ? ";1" : ";0";
+                            Detail += CBChangePay.Checked ? ";1" : ";0";
+                            LRow.DetailControl = Str.GetBytes(Detail);
+                        }
+                        LRow.EndEdit();
+                    }
+                }
+                else
+                {
+                    // An unchecked item deletes its access row; Update then issues the DELETE.
+                    Int32 AC = acsAccessBindingSource.Find("ActionName", TSMI[LBMenu.SelectedIndex].DropDownItems[i].Name);
+                    if (AC != -1)
+                        acsAccessBindingSource.RemoveAt(AC);
+                }
+            }
+            // Only AcsAccess is written back; the user list is never saved here.
+            acsAccessTableAdapter.Update(dataSetAccess.AcsAccess);
+        }
+        private void acsUsersSystemListBindingSource_PositionChanged(object sender, EventArgs e)
+        {
+            if (FrmFlag == 0)
+            {
+                DataSetAccess.AcsUsersSystemListRow ARow = (acsUsersSystemListBindingSource.Current as DataRowView).Row as DataSetAccess.AcsUsersSystemListRow;
+                acsAccessTableAdapter.Fill(dataSetAccess.AcsAccess, SystemID, ARow.UsersID);
+                // Refills access for the newly shown user and rebuilds the checks, then hides the
+                // extra checkboxes until that item is selected again.
+                LBMenu_SelectedIndexChanged(sender, e);
+                CBPayAcs.Visible = false;
+                CBRefDel.Visible = false;
+                CBInsuDr.Visible = false;
+                CBPhizyo.Visible = false;
+                CBInsuDel.Visible = false;
+                CBAutoAdd.Visible = false;
+                CBChangePay.Visible = false;
+            }
+        }
+
+        /// <summary>
+        /// Hides each dropdown item of TSMICheck that has no access row for UserID; users whose
+        /// UserFamily is "Admin" see all items.
+        /// </summary>
+        public void CheckUserAccess(ToolStripMenuItem TSMICheck)
+        {
+            acsUsersSystemListTableAdapter.Fill(dataSetAccess.AcsUsersSystemList, SystemID);
+            // Find returns -1 when UserID is not in the list, and indexing with it throws.
+            DataSetAccess.AcsUsersSystemListRow ARow = dataSetAccess.AcsUsersSystemList[acsUsersSystemListBindingSource.Find("UsersID", UserID)];
+            if (ARow.UserFamily != "Admin")
+            {
+                acsAccessTableAdapter.Fill(dataSetAccess.AcsAccess, SystemID, UserID);
+                for (Int32 i = 0; TSMICheck.DropDownItems.Count != i; i++)
+                {
+                    if (acsAccessBindingSource.Find("ActionName", TSMICheck.DropDownItems[i].Name) == -1)
+                        TSMICheck.DropDownItems[i].Visible = false;
+                }
+            }
+        }
+
+        private void CLBItem_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Matches by display text against menu 1, item 1, so another item with the same text
+            // in the current list also shows the extra checkboxes.
+            if (CLBItem.Items[CLBItem.SelectedIndex].ToString() == TSMI[1].DropDownItems[1].Text)
+            {
+                CBPayAcs.Visible = true;
+                CBRefDel.Visible = true;
+                CBInsuDr.Visible = true;
+                CBPhizyo.Visible = true;
+                CBInsuDel.Visible = true;
+                CBAutoAdd.Visible = true;
+                CBChangePay.Visible = true;
+                // Cleared first so flags of a previously viewed user or a missing row never carry
+                // over.
+                CBPayAcs.Checked = false;
+                CBRefDel.Checked = false;
+                CBInsuDr.Checked = false;
+                CBPhizyo.Checked = false;
+                CBInsuDel.Checked = false;
+                CBAutoAdd.Checked = false;
+                CBChangePay.Checked = false;
+                Int32 AC = acsAccessBindingSource.Find("ActionName", TSMI[1].DropDownItems[1].Name);
+                if (AC != -1)
+                {
+                    // DetailControl holds a UTF-16 string of seven 0/1 flags joined by ';', so
+                    // flag n sits at character 2n; e.g. "1;0;1;0;0;1;0" checks CBPayAcs, CBInsuDr
+                    // and CBAutoAdd.
+                    DataSetAccess.AcsAccessRow LRow = (acsAccessBindingSource[AC] as DataRowView).Row as DataSetAccess.AcsAccessRow;
+                    UnicodeEncoding Str = new UnicodeEncoding();
+                    if (!LRow.IsDetailControlNull())
+                    {
+                        string Detail = Str.GetString(LRow.DetailControl);
+                        if (Detail != "")
+                        {
+                            string MyStr = Detail.Substring(0, 1);
+                            if (MyStr == "1")
+                                CBPayAcs.Checked = true;
+                            // Each later flag is read only when the string reaches its position,
+                            // so a shorter string from fewer flags leaves the rest unchecked.
+                            if (Detail.Length > 2)
+                            {
+                                MyStr = Detail.Substring(2, 1);
+                                if (MyStr == "1")
+                                    CBRefDel.Checked = true;
+                            }
+                            if (Detail.Length > 4)
+                            {
+                                MyStr = Detail.Substring(4, 1);
+                                if (MyStr == "1")
+                                    CBInsuDr.Checked = true;
+                            }
+                            if (Detail.Length > 6)
+                            {
+                                MyStr = Detail.Substring(6, 1);
+                                if (MyStr == "1")
+                                    CBPhizyo.Checked = true;
+                            }
+                            if (Detail.Length > 8)
+                            {
+                                MyStr = Detail.Substring(8, 1);
+                                if (MyStr == "1")
+                                    CBInsuDel.Checked = true;
+                            }
+                            if (Detail.Length > 10)
+                            {
+                                MyStr = Detail.Substring(10, 1);
+                                if (MyStr == "1")
+                                    CBAutoAdd.Checked = true;
+                            }
+                            if (Detail.Length > 12)
+                            {
+                                MyStr = Detail.Substring(12, 1);
+                                if (MyStr == "1")
+                                    CBChangePay.Checked = true;
+                            }
+                        }
+                    }
+                }
+            }
+            else
+            {
+                CBPayAcs.Visible = false;
+                CBRefDel.Visible = false;
+                CBInsuDr.Visible = false;
+                CBPhizyo.Visible = false;
+                CBInsuDel.Visible = false;
+                CBAutoAdd.Visible = false;
+                CBChangePay.Visible = false;
+            }
+        }
+
+        private void FrmUsersAccess_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+                Close();
+        }
+    }
+}
