@@ -29,9 +29,12 @@ namespace AccessApp
             LBMenu.SelectedIndex = 0;
 
             acsUsersSystemListTableAdapter.Fill(dataSetAccess.AcsUsersSystemList, SystemID);
-            // Assumes the user list is not empty; with no rows Current is null and this throws.
-            DataSetAccess.AcsUsersSystemListRow ARow = (acsUsersSystemListBindingSource.Current as DataRowView).Row as DataSetAccess.AcsUsersSystemListRow;
-            acsAccessTableAdapter.Fill(dataSetAccess.AcsAccess, SystemID, ARow.UsersID);
+            // With no user linked to the system the list stays empty, and so do the checks.
+            if (acsUsersSystemListBindingSource.Count != 0)
+            {
+                DataSetAccess.AcsUsersSystemListRow ARow = (acsUsersSystemListBindingSource.Current as DataRowView).Row as DataSetAccess.AcsUsersSystemListRow;
+                acsAccessTableAdapter.Fill(dataSetAccess.AcsAccess, SystemID, ARow.UsersID);
+            }
             LBMenu.Select();
         }
 
@@ -63,6 +66,9 @@ namespace AccessApp
         private void acsUsersSystemListBindingNavigatorSaveItem_Click(object sender, EventArgs e)
         {
             Validate();
+            // Without a user there is no one to grant anything to.
+            if (acsUsersSystemListBindingSource.Count == 0)
+                return;
             // Walks the items of the menu selected now; items of other menus are left as stored,
             // so each menu must be saved before switching.
             for (Int32 i = 0; TSMI[LBMenu.SelectedIndex].DropDownItems.Count != i; i++)
@@ -131,7 +137,9 @@ namespace AccessApp
         }
         private void acsUsersSystemListBindingSource_PositionChanged(object sender, EventArgs e)
         {
-            if (FrmFlag == 0)
+            // Mono raises PositionChanged while Position is still -1 (empty list, or rows just filled);
+            // there is no user then.
+            if (FrmFlag == 0 && acsUsersSystemListBindingSource.Position != -1)
             {
                 DataSetAccess.AcsUsersSystemListRow ARow = (acsUsersSystemListBindingSource.Current as DataRowView).Row as DataSetAccess.AcsUsersSystemListRow;
                 acsAccessTableAdapter.Fill(dataSetAccess.AcsAccess, SystemID, ARow.UsersID);
@@ -155,9 +163,9 @@ namespace AccessApp
         public void CheckUserAccess(ToolStripMenuItem TSMICheck)
         {
             acsUsersSystemListTableAdapter.Fill(dataSetAccess.AcsUsersSystemList, SystemID);
-            // Find returns -1 when UserID is not in the list, and indexing with it throws.
-            DataSetAccess.AcsUsersSystemListRow ARow = dataSetAccess.AcsUsersSystemList[acsUsersSystemListBindingSource.Find("UsersID", UserID)];
-            if (ARow.UserFamily != "Admin")
+            // A user not linked to the system (Find gives -1) is checked like any user but Admin.
+            Int32 UR = acsUsersSystemListBindingSource.Find("UsersID", UserID);
+            if (UR == -1 || dataSetAccess.AcsUsersSystemList[UR].UserFamily != "Admin")
             {
                 acsAccessTableAdapter.Fill(dataSetAccess.AcsAccess, SystemID, UserID);
                 for (Int32 i = 0; TSMICheck.DropDownItems.Count != i; i++)
@@ -170,9 +178,8 @@ namespace AccessApp
 
         private void CLBItem_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Matches by display text against menu 1, item 1, so another item with the same text
-            // in the current list also shows the extra checkboxes.
-            if (CLBItem.Items[CLBItem.SelectedIndex].ToString() == TSMI[1].DropDownItems[1].Text)
+            // Item 1 of menu 1, as the save code tests it.
+            if (LBMenu.SelectedIndex == 1 && CLBItem.SelectedIndex == 1)
             {
                 CBPayAcs.Visible = true;
                 CBRefDel.Visible = true;
