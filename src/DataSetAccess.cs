@@ -18,6 +18,9 @@ namespace AccessApp
             Tables.Add(AcsUsersSystem = new AcsUsersSystemDataTable());
             Tables.Add(AcsUsersSystemList = new AcsUsersSystemListDataTable());
             Tables.Add(AcsAccess = new AcsAccessDataTable());
+            // Without constraints: it only lends a link the name of its user.
+            Relations.Add("AcsUsers_AcsUsersSystem", AcsUsers.Columns["ID"], AcsUsersSystem.Columns["UsersRL"], false);
+            AcsUsersSystem.Columns.Add("UserName", typeof(String), "Parent.UserName");
         }
 
         public AcsUsersDataTable AcsUsers { get; private set; }

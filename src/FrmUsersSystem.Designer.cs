@@ -16,6 +16,7 @@ namespace AccessApp
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.Label userNameLabel;
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmUsersSystem));
             this.dataSetAccess = new AccessApp.DataSetAccess();
             this.acsUsersSystemBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -34,9 +35,12 @@ namespace AccessApp
             this.bindingNavigatorSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.acsUsersSystemBindingNavigatorSaveItem = new System.Windows.Forms.ToolStripButton();
             this.acsUsersSystemDataGridView = new System.Windows.Forms.DataGridView();
+            this.GBUser = new System.Windows.Forms.GroupBox();
+            this.userNameComboBox = new System.Windows.Forms.ComboBox();
+            userNameLabel = new System.Windows.Forms.Label();
             this.acsUsersBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.acsUsersTableAdapter = new AccessApp.DataSetAccessTableAdapters.AcsUsersTableAdapter();
-            this.usersRLDataGridViewComboBoxColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.userNameDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.systemRLDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             ((System.ComponentModel.ISupportInitialize)(this.dataSetAccess)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.acsUsersSystemBindingSource)).BeginInit();
@@ -44,6 +48,7 @@ namespace AccessApp
             ((System.ComponentModel.ISupportInitialize)(this.acsUsersSystemBindingNavigator)).BeginInit();
             this.acsUsersSystemBindingNavigator.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.acsUsersSystemDataGridView)).BeginInit();
+            this.GBUser.SuspendLayout();
             this.SuspendLayout();
             // 
             // dataSetAccess
@@ -92,6 +97,7 @@ namespace AccessApp
             this.acsUsersSystemBindingNavigator.MoveLastItem = this.bindingNavigatorMoveLastItem;
             this.acsUsersSystemBindingNavigator.MoveNextItem = this.bindingNavigatorMoveNextItem;
             this.acsUsersSystemBindingNavigator.MovePreviousItem = this.bindingNavigatorMovePreviousItem;
+            this.acsUsersSystemBindingNavigator.Location = new System.Drawing.Point(3, 22);
             this.acsUsersSystemBindingNavigator.Name = "acsUsersSystemBindingNavigator";
             this.acsUsersSystemBindingNavigator.PositionItem = this.bindingNavigatorPositionItem;
             this.acsUsersSystemBindingNavigator.TabIndex = 0;
@@ -184,22 +190,20 @@ namespace AccessApp
             this.acsUsersSystemDataGridView.AutoGenerateColumns = false;
             this.acsUsersSystemDataGridView.BackgroundColor = System.Drawing.SystemColors.GradientInactiveCaption;
             this.acsUsersSystemDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.usersRLDataGridViewComboBoxColumn,
+            this.userNameDataGridViewTextBoxColumn,
             this.systemRLDataGridViewTextBoxColumn});
             this.acsUsersSystemDataGridView.DataSource = this.acsUsersSystemBindingSource;
             this.acsUsersSystemDataGridView.Dock = System.Windows.Forms.DockStyle.Fill;
             this.acsUsersSystemDataGridView.Name = "acsUsersSystemDataGridView";
             this.acsUsersSystemDataGridView.TabIndex = 1;
             // 
-            // usersRLDataGridViewComboBoxColumn
+            // userNameDataGridViewTextBoxColumn
             // 
-            this.usersRLDataGridViewComboBoxColumn.DataPropertyName = "UsersRL";
-            this.usersRLDataGridViewComboBoxColumn.DataSource = this.acsUsersBindingSource;
-            this.usersRLDataGridViewComboBoxColumn.DisplayMember = "UserName";
-            this.usersRLDataGridViewComboBoxColumn.HeaderText = "کاربر";
-            this.usersRLDataGridViewComboBoxColumn.Name = "usersRLDataGridViewComboBoxColumn";
-            this.usersRLDataGridViewComboBoxColumn.ValueMember = "ID";
-            this.usersRLDataGridViewComboBoxColumn.Width = 250;
+            this.userNameDataGridViewTextBoxColumn.DataPropertyName = "UserName";
+            this.userNameDataGridViewTextBoxColumn.HeaderText = "کاربر";
+            this.userNameDataGridViewTextBoxColumn.Name = "userNameDataGridViewTextBoxColumn";
+            this.userNameDataGridViewTextBoxColumn.ReadOnly = true;
+            this.userNameDataGridViewTextBoxColumn.Width = 250;
             // 
             // systemRLDataGridViewTextBoxColumn
             // 
@@ -208,13 +212,43 @@ namespace AccessApp
             this.systemRLDataGridViewTextBoxColumn.Name = "systemRLDataGridViewTextBoxColumn";
             this.systemRLDataGridViewTextBoxColumn.Width = 150;
             // 
+            // GBUser
+            // 
+            this.GBUser.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
+            this.GBUser.Controls.Add(this.acsUsersSystemBindingNavigator);
+            this.GBUser.Controls.Add(userNameLabel);
+            this.GBUser.Controls.Add(this.userNameComboBox);
+            this.GBUser.Dock = System.Windows.Forms.DockStyle.Top;
+            this.GBUser.Name = "GBUser";
+            this.GBUser.Size = new System.Drawing.Size(600, 100);
+            this.GBUser.TabIndex = 0;
+            this.GBUser.TabStop = false;
+            // 
+            // userNameLabel
+            // 
+            userNameLabel.AutoSize = true;
+            userNameLabel.Location = new System.Drawing.Point(500, 62);
+            userNameLabel.Name = "userNameLabel";
+            userNameLabel.Text = "نام کاربر";
+            // 
+            // userNameComboBox
+            // 
+            this.userNameComboBox.DataSource = this.acsUsersBindingSource;
+            this.userNameComboBox.DisplayMember = "UserName";
+            this.userNameComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.userNameComboBox.Location = new System.Drawing.Point(290, 58);
+            this.userNameComboBox.Name = "userNameComboBox";
+            this.userNameComboBox.Size = new System.Drawing.Size(198, 26);
+            this.userNameComboBox.TabIndex = 1;
+            this.userNameComboBox.ValueMember = "ID";
+            // 
             // FrmUsersSystem
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 18F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(600, 400);
             this.Controls.Add(this.acsUsersSystemDataGridView);
-            this.Controls.Add(this.acsUsersSystemBindingNavigator);
+            this.Controls.Add(this.GBUser);
             this.Font = new System.Drawing.Font("Tahoma", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.KeyPreview = true;
             this.Name = "FrmUsersSystem";
@@ -230,6 +264,8 @@ namespace AccessApp
             this.acsUsersSystemBindingNavigator.ResumeLayout(false);
             this.acsUsersSystemBindingNavigator.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.acsUsersSystemDataGridView)).EndInit();
+            this.GBUser.ResumeLayout(false);
+            this.GBUser.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -253,7 +289,9 @@ namespace AccessApp
         private System.Windows.Forms.DataGridView acsUsersSystemDataGridView;
         private System.Windows.Forms.BindingSource acsUsersBindingSource;
         private AccessApp.DataSetAccessTableAdapters.AcsUsersTableAdapter acsUsersTableAdapter;
-        private System.Windows.Forms.DataGridViewComboBoxColumn usersRLDataGridViewComboBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn userNameDataGridViewTextBoxColumn;
+        private System.Windows.Forms.GroupBox GBUser;
+        private System.Windows.Forms.ComboBox userNameComboBox;
         private System.Windows.Forms.DataGridViewTextBoxColumn systemRLDataGridViewTextBoxColumn;
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace AccessApp
@@ -8,11 +9,12 @@ namespace AccessApp
         public FrmUsersSystem()
         {
             InitializeComponent();
+            dataSetAccess.AcsUsersSystem.TableNewRow += AcsUsersSystem_TableNewRow;
         }
 
         private void FrmUsersSystem_Load(object sender, EventArgs e)
         {
-            // The users first: the user column shows a link's UsersRL by the name of that user.
+            // The users first: a link shows its user's name through the relation to AcsUsers.
             acsUsersTableAdapter.Fill(dataSetAccess.AcsUsers);
             acsUsersSystemTableAdapter.Fill(dataSetAccess.AcsUsersSystem);
         }
@@ -22,6 +24,12 @@ namespace AccessApp
             Validate();
             acsUsersSystemBindingSource.EndEdit();
             acsUsersSystemTableAdapter.Update(dataSetAccess.AcsUsersSystem);
+        }
+
+        private void AcsUsersSystem_TableNewRow(object sender, DataTableNewRowEventArgs e)
+        {
+            // A new link is made for the user chosen by name.
+            e.Row["UsersRL"] = userNameComboBox.SelectedValue;
         }
 
         private void FrmUsersSystem_KeyDown(object sender, KeyEventArgs e)
