@@ -26,7 +26,9 @@ case "${1:-}" in
     test)
         dotnet build tests -c Release -v q -nologo
         runner="$(dotnet nuget locals global-packages --list | sed 's/^[^ ]* //')xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
-        xvfb mono "$runner" tests/bin/Release/net48/AccessApp.Tests.dll -parallel none ;;
+        xvfb mono "$runner" tests/bin/Release/net48/AccessApp.Tests.dll -parallel none | awk '{ print }
+            /Total: [0-9]+, Errors/ { gsub(/,/, ""); for (i = 1; i < NF; i++) n[$i] = $(i + 1)
+                printf "%d passed, %d failed\n", n["Total:"] - n["Errors:"] - n["Failed:"] - n["Skipped:"], n["Errors:"] + n["Failed:"] }' ;;
     *)
         echo "usage: $0 start|test" >&2; exit 2 ;;
 esac

@@ -167,7 +167,8 @@ namespace AccessApp.DataSetAccessTableAdapters
     /// </summary>
     public class AcsTableAdapter : Component
     {
-        protected readonly MySqlDataAdapter Adapter = new MySqlDataAdapter();
+        // One row a command, so that a new row can take back what the database gave it.
+        protected readonly MySqlDataAdapter Adapter = new MySqlDataAdapter { UpdateBatchSize = 1 };
         private readonly MySqlConnection connection = new MySqlConnection(ConfigurationManager.ConnectionStrings["AccessConnectionString"].ConnectionString);
 
         public bool ClearBeforeFill { get; set; }
@@ -207,6 +208,7 @@ namespace AccessApp.DataSetAccessTableAdapters
             Adapter.SelectCommand = Command("SELECT ID, UserName, UserFamily FROM AcsUsers ORDER BY ID");
             // The second statement brings the new ID back into the row.
             Adapter.InsertCommand = Command("INSERT INTO AcsUsers (UserName, UserFamily) VALUES (@UserName, @UserFamily); SELECT ID FROM AcsUsers WHERE ID = LAST_INSERT_ID()", "UserName", "UserFamily");
+            Adapter.InsertCommand.UpdatedRowSource = UpdateRowSource.FirstReturnedRecord;
             Adapter.UpdateCommand = Command("UPDATE AcsUsers SET UserName = @UserName, UserFamily = @UserFamily WHERE ID = @Original_ID", "UserName", "UserFamily", "Original_ID");
             Adapter.DeleteCommand = Command("DELETE FROM AcsUsers WHERE ID = @Original_ID", "Original_ID");
         }
