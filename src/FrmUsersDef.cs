@@ -18,6 +18,8 @@ namespace AccessApp
         private void acsUsersBindingNavigatorSaveItem_Click(object sender, EventArgs e)
         {
             Validate();
+            // Mono's Validate leaves the cell being edited as it is; this commits it.
+            acsUsersDataGridView.EndEdit();
             // A user without UserName is refused here by the table's NOT NULL constraint, before
             // anything is written.
             acsUsersBindingSource.EndEdit();

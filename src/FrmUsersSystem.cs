@@ -22,6 +22,8 @@ namespace AccessApp
         private void acsUsersSystemBindingNavigatorSaveItem_Click(object sender, EventArgs e)
         {
             Validate();
+            // Mono's Validate leaves the cell being edited as it is; this commits it.
+            acsUsersSystemDataGridView.EndEdit();
             acsUsersSystemBindingSource.EndEdit();
             acsUsersSystemTableAdapter.Update(dataSetAccess.AcsUsersSystem);
         }
