@@ -39,6 +39,21 @@ namespace AccessApp.Tests
         }
 
         [Fact]
+        public void NameStillBeingTypedInTheGridIsSaved()
+        {
+            FrmUsersDef form = new FrmUsersDef();
+            form.Show();
+            DataGridView grid = Field<DataGridView>(form, "acsUsersDataGridView");
+            Field<BindingSource>(form, "acsUsersBindingSource").AddNew();
+            grid.CurrentCell = grid[1, 0];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "Sara";
+            Field<ToolStripButton>(form, "acsUsersBindingNavigatorSaveItem").PerformClick();
+            Assert.Equal(new object[] { "Sara" }, Exec("SELECT UserName FROM AcsUsers"));
+            form.Close();
+        }
+
+        [Fact]
         public void UserWithoutNameIsRefusedAndNothingIsSaved()
         {
             FrmUsersDef form = new FrmUsersDef();

@@ -34,13 +34,18 @@ namespace AccessApp.Tests
             Add(users, "UserName", "Reza", "UserFamily", "Karimi");
             Add(users, "UserName", "Sara", "UserFamily", "Ahmadi");
             save.PerformClick();
-            // Saved in this visit, then edited and deleted in it too.
+            // Saved in this visit, then edited and deleted in it too; the deleted user's link and
+            // access row go with it.
+            int sara = (int)((DataRowView)users[2])["ID"];
+            Link(sara, 0);
+            Exec("INSERT INTO AcsAccess (SystemRL, UsersRL, ActionName) VALUES (0, @p0, 'a')", sara);
             ((DataRowView)users[1]).Row["UserFamily"] = "Rezaei";
             users.RemoveAt(2);
             save.PerformClick();
             form.Close();
 
             Assert.Equal(new object[] { "Ali Admin", "Reza Rezaei" }, Exec("SELECT CONCAT(UserName, ' ', UserFamily) FROM AcsUsers ORDER BY ID"));
+            Assert.Empty(Exec("SELECT UsersRL FROM AcsUsersSystem UNION ALL SELECT UsersRL FROM AcsAccess"));
             form = new FrmUsersDef();
             form.Show();
             Assert.Equal(2, Field<BindingSource>(form, "acsUsersBindingSource").Count);
