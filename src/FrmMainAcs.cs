@@ -24,12 +24,14 @@ namespace AccessApp
             // ShowDialog blocks until the dialog closes, so only one of these dialogs is open at a
             // time and the main menu cannot be reached meanwhile.
             frm.ShowDialog();                           
+            frm.Dispose();
         }
         // تعريف ارتباط كاربر و سيستم
         private void toolStripMenuItemUsersSystem_Click(object sender, EventArgs e)
         { 
             FrmUsersSystem frm=new FrmUsersSystem();
             frm.ShowDialog();
+            frm.Dispose();
         }
         //تعریف دسترسی کاربران
         private void toolStripMenuItemFrmUsersAccess_Click(object sender, EventArgs e)
@@ -40,6 +42,7 @@ namespace AccessApp
             frm.TSMI = new ToolStripMenuItem[1];
             frm.TSMI[0] = toolStripMenuItemAcs;   
             frm.ShowDialog();
+            frm.Dispose();
         }
         #endregion 
 
