@@ -88,8 +88,6 @@ namespace AccessApp
                         // otherwise the new row gets no DetailControl.
                         if ((CBPayAcs.Visible || CBRefDel.Visible || CBInsuDr.Visible || CBPhizyo.Visible || CBInsuDel.Visible || CBAutoAdd.Visible || CBChangePay.Visible) && i == 1 && LBMenu.SelectedIndex == 1)
                         {
-                            UnicodeEncoding Str = new UnicodeEncoding();
-
                             // Flag order must match the offsets read in
                             // CLBItem_SelectedIndexChanged: pay, delete, insurance+doctor, physio,
                             // insurance delete, auto add, change after pay.
@@ -99,7 +97,7 @@ namespace AccessApp
                             Detail += CBInsuDel.Checked ? ";1" : ";0";
                             Detail += CBAutoAdd.Checked ? ";1" : ";0";
                             Detail += CBChangePay.Checked ? ";1" : ";0";
-                            LRow.DetailControl = Str.GetBytes(Detail);
+                            LRow.DetailControl = Encoding.Unicode.GetBytes(Detail);
                         }
                         dataSetAccess.AcsAccess.AddAcsAccessRow(LRow);
                         LRow.EndEdit();
@@ -112,14 +110,13 @@ namespace AccessApp
                         // flags.
                         if (CBPayAcs.Visible && i == 1 && LBMenu.SelectedIndex == 1)
                         {
-                            UnicodeEncoding Str = new UnicodeEncoding();
                             String Detail = (CBPayAcs.Checked ? CBRefDel.Checked ? "1;1" : "1;0" : CBRefDel.Checked ? "0;1" : "0;0");
                             Detail += CBInsuDr.Checked ? ";1" : ";0";
                             Detail += CBPhizyo.Checked ? ";1" : ";0";
                             Detail += CBInsuDel.Checked ? ";1" : ";0";
                             Detail += CBAutoAdd.Checked ? ";1" : ";0";
                             Detail += CBChangePay.Checked ? ";1" : ";0";
-                            LRow.DetailControl = Str.GetBytes(Detail);
+                            LRow.DetailControl = Encoding.Unicode.GetBytes(Detail);
                         }
                         LRow.EndEdit();
                     }
@@ -204,10 +201,9 @@ namespace AccessApp
                     // flag n sits at character 2n; e.g. "1;0;1;0;0;1;0" checks CBPayAcs, CBInsuDr
                     // and CBAutoAdd.
                     DataSetAccess.AcsAccessRow LRow = (acsAccessBindingSource[AC] as DataRowView).Row as DataSetAccess.AcsAccessRow;
-                    UnicodeEncoding Str = new UnicodeEncoding();
                     if (!LRow.IsDetailControlNull())
                     {
-                        string Detail = Str.GetString(LRow.DetailControl);
+                        string Detail = Encoding.Unicode.GetString(LRow.DetailControl);
                         if (Detail != "")
                         {
                             string MyStr = Detail.Substring(0, 1);
