@@ -32,8 +32,8 @@ namespace AccessApp
             // With no user linked to the system the list stays empty, and so do the checks.
             if (acsUsersSystemListBindingSource.Count != 0)
             {
-                DataSetAccess.AcsUsersSystemListRow ARow = (acsUsersSystemListBindingSource.Current as DataRowView).Row as DataSetAccess.AcsUsersSystemListRow;
-                acsAccessTableAdapter.Fill(dataSetAccess.AcsAccess, SystemID, ARow.UsersID);
+                DataSetAccess.AcsUsersSystemListRow UserRow = (acsUsersSystemListBindingSource.Current as DataRowView).Row as DataSetAccess.AcsUsersSystemListRow;
+                acsAccessTableAdapter.Fill(dataSetAccess.AcsAccess, SystemID, UserRow.UsersID);
             }
             LBMenu.Select();
         }
@@ -75,14 +75,14 @@ namespace AccessApp
             {
                 if (CLBItem.GetItemChecked(i))
                 {
-                    Int32 AC = acsAccessBindingSource.Find("ActionName", TSMI[LBMenu.SelectedIndex].DropDownItems[i].Name);
-                    if (AC == -1)
+                    Int32 AccessIndex = acsAccessBindingSource.Find("ActionName", TSMI[LBMenu.SelectedIndex].DropDownItems[i].Name);
+                    if (AccessIndex == -1)
                     {
-                        DataSetAccess.AcsUsersSystemListRow ARow = (acsUsersSystemListBindingSource.Current as DataRowView).Row as DataSetAccess.AcsUsersSystemListRow;
-                        DataSetAccess.AcsAccessRow LRow = dataSetAccess.AcsAccess.NewAcsAccessRow();
-                        LRow.ActionName = TSMI[LBMenu.SelectedIndex].DropDownItems[i].Name;
-                        LRow.SystemRL = SystemID;
-                        LRow.UsersRL = ARow.UsersID;
+                        DataSetAccess.AcsUsersSystemListRow UserRow = (acsUsersSystemListBindingSource.Current as DataRowView).Row as DataSetAccess.AcsUsersSystemListRow;
+                        DataSetAccess.AcsAccessRow AccessRow = dataSetAccess.AcsAccess.NewAcsAccessRow();
+                        AccessRow.ActionName = TSMI[LBMenu.SelectedIndex].DropDownItems[i].Name;
+                        AccessRow.SystemRL = SystemID;
+                        AccessRow.UsersRL = UserRow.UsersID;
                         // Details are written only for item 1 of menu 1, and only while its
                         // checkboxes are shown, i.e. after that item was selected in the list;
                         // otherwise the new row gets no DetailControl.
@@ -97,14 +97,14 @@ namespace AccessApp
                             Detail += CBInsuDel.Checked ? ";1" : ";0";
                             Detail += CBAutoAdd.Checked ? ";1" : ";0";
                             Detail += CBChangePay.Checked ? ";1" : ";0";
-                            LRow.DetailControl = Encoding.Unicode.GetBytes(Detail);
+                            AccessRow.DetailControl = Encoding.Unicode.GetBytes(Detail);
                         }
-                        dataSetAccess.AcsAccess.AddAcsAccessRow(LRow);
-                        LRow.EndEdit();
+                        dataSetAccess.AcsAccess.AddAcsAccessRow(AccessRow);
+                        AccessRow.EndEdit();
                     }
                     else
                     {
-                        DataSetAccess.AcsAccessRow LRow = (acsAccessBindingSource[AC] as DataRowView).Row as DataSetAccess.AcsAccessRow;
+                        DataSetAccess.AcsAccessRow AccessRow = (acsAccessBindingSource[AccessIndex] as DataRowView).Row as DataSetAccess.AcsAccessRow;
                         // An existing row's details are rewritten only when the extra checkboxes
                         // are visible, so saving without selecting that item keeps the stored
                         // flags.
@@ -116,17 +116,17 @@ namespace AccessApp
                             Detail += CBInsuDel.Checked ? ";1" : ";0";
                             Detail += CBAutoAdd.Checked ? ";1" : ";0";
                             Detail += CBChangePay.Checked ? ";1" : ";0";
-                            LRow.DetailControl = Encoding.Unicode.GetBytes(Detail);
+                            AccessRow.DetailControl = Encoding.Unicode.GetBytes(Detail);
                         }
-                        LRow.EndEdit();
+                        AccessRow.EndEdit();
                     }
                 }
                 else
                 {
                     // An unchecked item deletes its access row; Update then issues the DELETE.
-                    Int32 AC = acsAccessBindingSource.Find("ActionName", TSMI[LBMenu.SelectedIndex].DropDownItems[i].Name);
-                    if (AC != -1)
-                        acsAccessBindingSource.RemoveAt(AC);
+                    Int32 AccessIndex = acsAccessBindingSource.Find("ActionName", TSMI[LBMenu.SelectedIndex].DropDownItems[i].Name);
+                    if (AccessIndex != -1)
+                        acsAccessBindingSource.RemoveAt(AccessIndex);
                 }
             }
             // Only AcsAccess is written back; the user list is never saved here.
@@ -138,8 +138,8 @@ namespace AccessApp
             // there is no user then.
             if (FrmFlag == 0 && acsUsersSystemListBindingSource.Position != -1)
             {
-                DataSetAccess.AcsUsersSystemListRow ARow = (acsUsersSystemListBindingSource.Current as DataRowView).Row as DataSetAccess.AcsUsersSystemListRow;
-                acsAccessTableAdapter.Fill(dataSetAccess.AcsAccess, SystemID, ARow.UsersID);
+                DataSetAccess.AcsUsersSystemListRow UserRow = (acsUsersSystemListBindingSource.Current as DataRowView).Row as DataSetAccess.AcsUsersSystemListRow;
+                acsAccessTableAdapter.Fill(dataSetAccess.AcsAccess, SystemID, UserRow.UsersID);
                 // Refills access for the newly shown user and rebuilds the checks, then hides the
                 // extra checkboxes until that item is selected again.
                 LBMenu_SelectedIndexChanged(sender, e);
@@ -161,8 +161,8 @@ namespace AccessApp
         {
             acsUsersSystemListTableAdapter.Fill(dataSetAccess.AcsUsersSystemList, SystemID);
             // A user not linked to the system (Find gives -1) is checked like any user but Admin.
-            Int32 UR = acsUsersSystemListBindingSource.Find("UsersID", UserID);
-            if (UR == -1 || dataSetAccess.AcsUsersSystemList[UR].UserFamily != "Admin")
+            Int32 UserIndex = acsUsersSystemListBindingSource.Find("UsersID", UserID);
+            if (UserIndex == -1 || dataSetAccess.AcsUsersSystemList[UserIndex].UserFamily != "Admin")
             {
                 acsAccessTableAdapter.Fill(dataSetAccess.AcsAccess, SystemID, UserID);
                 for (Int32 i = 0; TSMICheck.DropDownItems.Count != i; i++)
@@ -194,57 +194,57 @@ namespace AccessApp
                 CBInsuDel.Checked = false;
                 CBAutoAdd.Checked = false;
                 CBChangePay.Checked = false;
-                Int32 AC = acsAccessBindingSource.Find("ActionName", TSMI[1].DropDownItems[1].Name);
-                if (AC != -1)
+                Int32 AccessIndex = acsAccessBindingSource.Find("ActionName", TSMI[1].DropDownItems[1].Name);
+                if (AccessIndex != -1)
                 {
                     // DetailControl holds a UTF-16 string of seven 0/1 flags joined by ';', so
                     // flag n sits at character 2n; e.g. "1;0;1;0;0;1;0" checks CBPayAcs, CBInsuDr
                     // and CBAutoAdd.
-                    DataSetAccess.AcsAccessRow LRow = (acsAccessBindingSource[AC] as DataRowView).Row as DataSetAccess.AcsAccessRow;
-                    if (!LRow.IsDetailControlNull())
+                    DataSetAccess.AcsAccessRow AccessRow = (acsAccessBindingSource[AccessIndex] as DataRowView).Row as DataSetAccess.AcsAccessRow;
+                    if (!AccessRow.IsDetailControlNull())
                     {
-                        string Detail = Encoding.Unicode.GetString(LRow.DetailControl);
+                        string Detail = Encoding.Unicode.GetString(AccessRow.DetailControl);
                         if (Detail != "")
                         {
-                            string MyStr = Detail.Substring(0, 1);
-                            if (MyStr == "1")
+                            string Flag = Detail.Substring(0, 1);
+                            if (Flag == "1")
                                 CBPayAcs.Checked = true;
                             // Each later flag is read only when the string reaches its position,
                             // so a shorter string from fewer flags leaves the rest unchecked.
                             if (Detail.Length > 2)
                             {
-                                MyStr = Detail.Substring(2, 1);
-                                if (MyStr == "1")
+                                Flag = Detail.Substring(2, 1);
+                                if (Flag == "1")
                                     CBRefDel.Checked = true;
                             }
                             if (Detail.Length > 4)
                             {
-                                MyStr = Detail.Substring(4, 1);
-                                if (MyStr == "1")
+                                Flag = Detail.Substring(4, 1);
+                                if (Flag == "1")
                                     CBInsuDr.Checked = true;
                             }
                             if (Detail.Length > 6)
                             {
-                                MyStr = Detail.Substring(6, 1);
-                                if (MyStr == "1")
+                                Flag = Detail.Substring(6, 1);
+                                if (Flag == "1")
                                     CBPhizyo.Checked = true;
                             }
                             if (Detail.Length > 8)
                             {
-                                MyStr = Detail.Substring(8, 1);
-                                if (MyStr == "1")
+                                Flag = Detail.Substring(8, 1);
+                                if (Flag == "1")
                                     CBInsuDel.Checked = true;
                             }
                             if (Detail.Length > 10)
                             {
-                                MyStr = Detail.Substring(10, 1);
-                                if (MyStr == "1")
+                                Flag = Detail.Substring(10, 1);
+                                if (Flag == "1")
                                     CBAutoAdd.Checked = true;
                             }
                             if (Detail.Length > 12)
                             {
-                                MyStr = Detail.Substring(12, 1);
-                                if (MyStr == "1")
+                                Flag = Detail.Substring(12, 1);
+                                if (Flag == "1")
                                     CBChangePay.Checked = true;
                             }
                         }
