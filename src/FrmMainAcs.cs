@@ -36,8 +36,7 @@ namespace AccessApp
         //تعریف دسترسی کاربران
         private void toolStripMenuItemFrmUsersAccess_Click(object sender, EventArgs e)
         {
-            // Argument 0 and the one-item TSMI array holding the top menu are consumed by
-            // FrmUsersAccess; their meaning is defined there, not here.
+            // Flag 0 opens the access screen; its only menu is this window's.
             FrmUsersAccess frm=new FrmUsersAccess(0);
             frm.TSMI = new ToolStripMenuItem[1];
             frm.TSMI[0] = toolStripMenuItemAcs;   
